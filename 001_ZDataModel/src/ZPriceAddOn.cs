@@ -1,0 +1,10 @@
+namespace ZDataModel
+{
+    /// <summary>
+    /// Price row for add-on products. It adds no members to ZPrice.
+    /// </summary>
+    public class ZPriceAddOn : ZPrice
+    {
+        
+    }
+}

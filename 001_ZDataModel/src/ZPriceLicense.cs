@@ -1,0 +1,10 @@
+namespace ZDataModel
+{
+    /// <summary>
+    /// Price row for licence products. It adds no members to ZPrice.
+    /// </summary>
+    public class ZPriceLicense : ZPrice
+    {
+        
+    }
+}
