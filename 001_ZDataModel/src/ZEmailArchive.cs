@@ -38,12 +38,12 @@ namespace ZDataModel
 
         [Index]
         [StringLength(254, ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldMaxLength")]
-        [Display(Name = "Cc", ResourceType = typeof(Languages.DataModel.Resource))]
+        [Display(Name = "CC", ResourceType = typeof(Languages.DataModel.Resource))]
         public string Cc { get; set; }
 
         [Index]
         [StringLength(254, ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldMaxLength")]
-        [Display(Name = "Bcc", ResourceType = typeof(Languages.DataModel.Resource))]
+        [Display(Name = "BCC", ResourceType = typeof(Languages.DataModel.Resource))]
         public string Bcc { get; set; }
 
         [Display(Name = "Body", ResourceType = typeof(Languages.DataModel.Resource))] 
