@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Reflection;
 using Xunit;
 
@@ -17,6 +18,20 @@ namespace ZBilling.Tests
                 {
                     Assert.False(string.IsNullOrEmpty((string)property.GetValue(null)), property.Name);
                 }
+            }
+        }
+
+        [Fact]
+        public void ACultureWithNoTextsOfItsOwnGetsTheNeutralTexts()
+        {
+            Languages.FrontOffice.Resource.Culture = new CultureInfo("fr-FR");
+            try
+            {
+                Assert.Equal("Next billing date", Languages.FrontOffice.Resource.NexBillingDate);
+            }
+            finally
+            {
+                Languages.FrontOffice.Resource.Culture = null;
             }
         }
     }
