@@ -6,8 +6,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace ZDataModel
 {
     /// <summary>
-    /// A saved payment card for a client. Token, PaymentID, UseCreditCard and InvoiceID are
-    /// NotMapped, so they only carry request data and are never stored.
+    /// A saved payment card for a client. Number, Cvv, Token, PaymentID, UseCreditCard and InvoiceID
+    /// are NotMapped, so they only carry request data and are never stored.
     /// </summary>
     public class ZCc: IValidatableObject
     {
@@ -23,9 +23,11 @@ namespace ZDataModel
         public Guid ID { get; set; }
 
         [Required(ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldRequired")]
+        [NotMapped]
         public string Number { get; set; } 
 
         [Required(ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldRequired")]
+        [NotMapped]
         public string Cvv { get; set; } 
 
         /// <summary>

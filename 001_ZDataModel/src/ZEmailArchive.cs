@@ -50,11 +50,11 @@ namespace ZDataModel
         public string BodyHtml { get; set; }
         
         /// <summary>
-        /// This shares the "Body" label with BodyHtml. This column is capped at 1000 characters and
+        /// This shares the "Body" label with BodyHtml. This column is capped at 450 characters and
         /// indexed, while BodyHtml has no length limit and no index.
         /// </summary>
         [Index]
-        [StringLength(1000, ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldMaxLength")]
+        [StringLength(450, ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldMaxLength")]
         [Display(Name = "Body", ResourceType = typeof(Languages.DataModel.Resource))]
         public string BodyTextSearch { get; set; }  
 

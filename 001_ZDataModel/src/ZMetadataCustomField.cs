@@ -47,7 +47,7 @@ namespace ZDataModel
         [Range(0, 100, ErrorMessageResourceType = typeof(Resource), ErrorMessageResourceName = "FieldValueRangeNotValid")]
         public int Order { get; set; }
 
-        public virtual IEnumerable<ZMetadataCustomFieldValue> ZCustomFieldValue { get; set; }
+        public virtual ICollection<ZMetadataCustomFieldValue> ZCustomFieldValue { get; set; }
 
         public ZMetadataCustomField()
         {

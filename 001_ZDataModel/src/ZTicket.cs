@@ -191,7 +191,7 @@ namespace ZDataModel
         /// <summary>
         /// Ip where ticket was created
         /// </summary>
-        [StringLength(15, ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldMaxLength")]
+        [StringLength(45, ErrorMessageResourceType = typeof(Languages.DataModel.Resource), ErrorMessageResourceName = "FieldMaxLength")]
         [NotMapped]
         [IgnoreDataMember]
         [ScriptIgnore]

@@ -98,7 +98,7 @@ namespace ZDataModel
         /// <summary>
         /// Ip where status was changed
         /// </summary>
-        [StringLength(15, ErrorMessageResourceType = typeof(Languages.DataModel.Resource),
+        [StringLength(45, ErrorMessageResourceType = typeof(Languages.DataModel.Resource),
             ErrorMessageResourceName = "FieldMaxLength")]
         public string IP { get; set; }
 

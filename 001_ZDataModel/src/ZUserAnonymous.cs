@@ -56,7 +56,7 @@ namespace ZDataModel
         /// <summary>
         /// Connecting Ip
         /// </summary>
-        [StringLength(15, ErrorMessageResourceType = typeof(Languages.DataModel.Resource),
+        [StringLength(45, ErrorMessageResourceType = typeof(Languages.DataModel.Resource),
             ErrorMessageResourceName = "FieldMaxLength")]
         public string IP { get; set; }
     }

@@ -31,7 +31,7 @@ namespace ZB.ViewModels
         [Display(Name = "Status", ResourceType = typeof(Resource))]
         public OrderStatus? Status { get; set; }
 
-        [Display(Name = "Status", ResourceType = typeof(Resource))]
+        [Display(Name = "OrderType", ResourceType = typeof(Resource))]
         public ProductType OrderType { get; set; }
 
         public string EditControler { get; set; }

@@ -55,6 +55,14 @@ namespace ZBilling.Tests
         }
 
         [Fact]
+        public void IPv6AddressesFitTheIpFields()
+        {
+            const string ip = "2001:0db8:85a3:0000:0000:8a2e:0370:7334";
+            foreach (var item in new object[] { new ZTicket { IP = ip }, new ZTicketReply { IP = ip }, new ZUserAnonymous { IP = ip } })
+                Assert.DoesNotContain(Validate(item), r => r.MemberNames.Contains("IP"));
+        }
+
+        [Fact]
         public void PriceNeedsMonthsOrDaysOnlyWhenRecurrent()
         {
             var price = new ZPrice { PriceType = PriceType.Recurrent };
