@@ -224,7 +224,7 @@ namespace ZDataModel
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
             // Always returns an empty list, so only the attribute rules apply: Title is required
-            // and at most 50 characters, Classification is 0 to 5, and IP is at most 15
+            // and at most 50 characters, Classification is 0 to 5, and IP is at most 45
             // characters. Nothing here requires ZClientID or ZUserAnonymousID, so a ticket with
             // neither set still passes.
             return new List<ValidationResult>();

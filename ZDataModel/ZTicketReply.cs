@@ -29,8 +29,8 @@ namespace ZDataModel
         /// </summary>
         public ZTicketReply(Guid id)
         {
-            // Keeps the given ID and initialises nothing else. IP allows 15 characters, enough for
-            // a dotted IPv4 address such as 255.255.255.255. AttachmentName allows 100 characters,
+            // Keeps the given ID and initialises nothing else. IP allows 45 characters, enough for
+            // an IPv6 address as well as a dotted IPv4 one. AttachmentName allows 100 characters,
             // and Message is required.
             ID = id;
         }
