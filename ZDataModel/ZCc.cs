@@ -94,8 +94,7 @@ namespace ZDataModel
         
         public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
         {
-            List<ValidationResult> errors = new List<ValidationResult>();
-            return errors;
+            return new List<ValidationResult>();
         }
     }
 }
